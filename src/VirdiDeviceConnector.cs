@@ -1,0 +1,26 @@
+using DeviceConnections;
+
+namespace VirdiDeviceConnector {
+    public class VirdiDeviceConnector : DeviceConnection {
+        public int Password { get; }
+        public string Ip { get; }
+        public int Port { get; }
+        public bool Enable { get; }
+        public int MachineNumber { get; }
+        public VirdiServer.VirdiServer VirdiServer { get; }
+        public bool Monitor { get; }
+
+        public VirdiDeviceConnector(string idDevice, string name, string location, int password, string ip, int port, bool enable, int machineNumber, VirdiServer.VirdiServer virdiServer,
+            bool timeDevice, bool accessDevice, bool monitor, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards, bool useGroups, int addHoursInDaylightSavings)
+            : base(idDevice, name, location, timeDevice, accessDevice, deleteMovimentsAfterImport, isIntegrated, needCardConversion, needSentTwoCards, numberToAddTwoCards, useGroups, addHoursInDaylightSavings)
+        {
+            Password = password;
+            Ip = ip;
+            Port = port;
+            Enable = enable;
+            MachineNumber = machineNumber;
+            VirdiServer = virdiServer;
+            Monitor = monitor;
+        }
+    }
+}

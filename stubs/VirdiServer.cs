@@ -1,0 +1,5 @@
+// Stand-in for the server that commands the Virdi devices; that server is not rebuilt here.
+namespace VirdiServer {
+    public class VirdiServer {
+    }
+}
