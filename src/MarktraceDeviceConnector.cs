@@ -4,7 +4,7 @@ namespace MarktraceNewDeviceConnector {
     public class MarktraceDeviceConnector : DeviceConnection {
         public int ComPort { get; }
         public int BountRate { get; }
-        public int Tcp_port { get; }
+        public int TcpPort { get; }
         public string Ip { get; }
         public bool Enable { get; }
 
@@ -14,7 +14,7 @@ namespace MarktraceNewDeviceConnector {
         {
             ComPort = comPort;
             BountRate = bountRate;
-            Tcp_port = tcp_port;
+            TcpPort = tcp_port;
             Ip = ip;
             Enable = enable;
         }

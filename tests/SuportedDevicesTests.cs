@@ -144,7 +144,7 @@ namespace DeviceConnections.Tests {
             var ingecom = AssertBuilt<IngecomDeviceConnector.IngecomDeviceConnector>(SuportedDevices.IngecomDevice(Id, Name, Location, 2, true, "A1", 500, 6, false, true, false, false, true, false, true, 3, false, 2));
             Assert.Equal((2, true, "A1", 500, 6, false), (ingecom.ComPort, ingecom.Enable, ingecom.Address, ingecom.Interval, ingecom.Attenuator, ingecom.BufferMode));
             var marktrace = AssertBuilt<MarktraceNewDeviceConnector.MarktraceDeviceConnector>(SuportedDevices.MarktraceNEWDeviceConnector(Id, Name, Location, 4, 9600, 5005, Ip, true, true, false, false, true, false, true, 3, false, 2));
-            Assert.Equal((4, 9600, 5005, Ip, true), (marktrace.ComPort, marktrace.BountRate, marktrace.Tcp_port, marktrace.Ip, marktrace.Enable));
+            Assert.Equal((4, 9600, 5005, Ip, true), (marktrace.ComPort, marktrace.BountRate, marktrace.TcpPort, marktrace.Ip, marktrace.Enable));
             var promag = AssertBuilt<PromagUSBConnector.PromagUSBConnector>(SuportedDevices.PromagUSBConnector(Id, Name, Location, 3, true, false, false, true, false, true, 3, false, 2));
             Assert.Equal("3", promag.ComPort);
         }
